@@ -41,8 +41,7 @@ namespace ZalleDor
                     foreach (string TextLine in FileFunctions.ReadAsciiFile(FileName, true))
                     {
                         VariablesWatchListRecords TempOneLine = new VariablesWatchListRecords();
-                        List<string> TempData = new List<string>();
-                        TempData = StringFunctions.ParseCommaDelimitedData(TextLine);
+                        List<string> TempData = StringFunctions.ParseCommaDelimitedData(TextLine);
 
                         TempOneLine.Call = TempData[0];
                         TempOneLine.Description = TempData[1];
